@@ -3,6 +3,7 @@ namespace FinTest
     using System;
     using System.Drawing;
     using System.Windows.Forms;
+    using RKLib.Model;
 
     public class IFBalanceSheet : global::WeifenLuo.WinFormsUI.DockContent
     {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
+using RKLib.Model;
 
 namespace FinTest
 {

@@ -814,7 +814,7 @@ namespace FinTest
 		void LoadValues()
 		{
 			// Current Accounts
-			FirebirdSql.Data.Firebird.FbCommand myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form0'", universe.conn);
+			FirebirdSql.Data.FirebirdClient.FbCommand myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form0'", universe.conn);
 			var returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[0] = 0;
@@ -825,7 +825,7 @@ namespace FinTest
 			}
 			
 			// Personal Loans
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form1'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form1'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[1] = 0;
@@ -834,7 +834,7 @@ namespace FinTest
 			}
 			
 			// Home Loans
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form2'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form2'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[2] = 0;
@@ -843,7 +843,7 @@ namespace FinTest
 			}
 			
 			// Vehicle Finance
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form3'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form3'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[3] = 0;
@@ -852,7 +852,7 @@ namespace FinTest
 			}
 			
 			// Property
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form4'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form4'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[4] = 0;
@@ -861,7 +861,7 @@ namespace FinTest
 			}
 			
 			// Vehicles
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form5'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form5'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[5] = 0;
@@ -870,7 +870,7 @@ namespace FinTest
 			}
 			
 			// Transport
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form6'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form6'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[6] = 0;
@@ -879,7 +879,7 @@ namespace FinTest
 			}
 			
 			// Equipment
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form7'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form7'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[7] = 0;
@@ -888,7 +888,7 @@ namespace FinTest
 			}
 			
 			// Debtors
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form8'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form8'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[8] = 0;
@@ -897,7 +897,7 @@ namespace FinTest
 			}
 			
 			// Saving
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form9'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form9'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[9] = 0;
@@ -906,7 +906,7 @@ namespace FinTest
 			}
 			
 			// Bonds
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form10'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form10'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[10] = 0;
@@ -915,7 +915,7 @@ namespace FinTest
 			}
 			
 			// Term Deposits
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form11'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form11'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[11] = 0;
@@ -924,7 +924,7 @@ namespace FinTest
 			}
 			
 			// Shares
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form12'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form12'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[12] = 0;
@@ -933,7 +933,7 @@ namespace FinTest
 			}
 			
 			// Derivatives
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form13'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form13'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[13] = 0;
@@ -942,7 +942,7 @@ namespace FinTest
 			}
 			
 			// Forex
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form14'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form14'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[14] = 0;
@@ -951,7 +951,7 @@ namespace FinTest
 			}
 			
 			// Investment
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form15'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form15'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[15] = 0;
@@ -960,7 +960,7 @@ namespace FinTest
 			}
 			
 			// Business
-			myCommand = new FirebirdSql.Data.Firebird.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form16'", universe.conn);
+			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form16'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
 			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[16] = 0;

@@ -1,4 +1,5 @@
 using System;
+using RKLib.Model;
 
 namespace FinTest
 {

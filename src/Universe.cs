@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
-using FirebirdSql.Data.Firebird;
+using FirebirdSql.Data.FirebirdClient;
 using System.Drawing;
-using RKLib.ExportData;
 
 namespace FinTest
 {
@@ -59,6 +58,14 @@ namespace FinTest
                 return 0;
             else
                 return Convert.ToInt32(result);
+        }
+
+        public void setOption(string optionName, int value)
+        {
+            FbCommand cmd = new FbCommand("UPDATE OR INSERT INTO FormOptions (OptionName, IntValue) VALUES (@optionName, @value) MATCHING (OptionName)", conn);
+            cmd.Parameters.Add(new FbParameter("@optionName", optionName));
+            cmd.Parameters.Add(new FbParameter("@value", value));
+            cmd.ExecuteNonQuery();
         }
 
         public Color getColour()

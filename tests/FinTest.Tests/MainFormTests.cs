@@ -1,0 +1,79 @@
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI;
+using Xunit;
+
+namespace FinTest.Tests
+{
+    public class MainFormTests
+    {
+        [Fact]
+        public void NewFileHoldsOptionsAndOpenKeepsRecords()
+        {
+            string sPath = Db.NewPath();
+            File file = new File();
+            file.New(sPath);
+            Universe universe = new Universe();
+            universe.conn = file.fbConn;
+            Assert.Equal(1, universe.getOption("Form16"));
+            Assert.Equal(0, universe.getOption("GraphType"));
+            new ModelProperty(universe).Add("1 Main Road", "R1", "500", "120", 100m, 150m, null, new System.DateTime(2013, 1, 1));
+            file.fbConn.Close();
+
+            File reopened = new File();
+            reopened.Open(sPath);
+            universe.conn = reopened.fbConn;
+            Assert.Equal(150m, new RKLib.Model.TableProperty(universe).getTotal());
+        }
+
+        [Fact]
+        public void WindowMenuMovesBetweenAndClosesDocuments()
+        {
+            MainForm main = new MainForm();
+            Db.Get<Universe>(main, "universe").conn = Db.NewUniverse().conn;
+            main.Show();
+            Db.Call(main, "BtCurrentClick");
+            Db.Call(main, "BtPropertyClick");
+            Db.Call(main, "BtIncomeClick");
+            DockPanel dpMain = Db.Get<DockPanel>(main, "dpMain");
+            Assert.Equal(3, dpMain.Documents.Length);
+            Assert.True(dpMain.Documents[2].DockHandler.IsActivated);
+
+            Db.Call(main, "MnPreviousClick");
+            Assert.True(dpMain.Documents[1].DockHandler.IsActivated);
+            Db.Call(main, "MnPreviousClick");
+            Db.Call(main, "MnPreviousClick");
+            Assert.True(dpMain.Documents[0].DockHandler.IsActivated);
+            Db.Call(main, "MnNextClick");
+            Assert.True(dpMain.Documents[1].DockHandler.IsActivated);
+
+            Db.Call(main, "MnCloseAllClick");
+            Assert.Empty(dpMain.Documents);
+            main.Close();
+        }
+
+        [Fact]
+        public void OptionsHideSectionsFromMenusAndToolbar()
+        {
+            MainForm main = new MainForm();
+            Universe universe = Db.Get<Universe>(main, "universe");
+            universe.conn = Db.NewUniverse().conn;
+            main.Show();
+            IFOptions options = new IFOptions(universe, main);
+            options.Show();
+            for (int i = 0; i < 4; i++)
+            {
+                Db.Get<CheckBox>(options, "chForm" + i).Checked = false;
+            }
+            Db.Get<CheckBox>(options, "chForm12").Checked = false;
+            Db.Get<Button>(options, "btOK").PerformClick();
+
+            Assert.Equal(0, universe.getOption("Form12"));
+            Assert.False(Db.Get<ToolStripMenuItem>(main, "msAccounts").Available);
+            Assert.False(Db.Get<ToolStripMenuItem>(main, "mnShares").Available);
+            Assert.False(Db.Get<ToolStripButton>(main, "btShares").Visible);
+            Assert.True(Db.Get<ToolStripButton>(main, "btDerivatives").Visible);
+            Assert.True(Db.Get<ToolStripMenuItem>(main, "msInvestment").Available);
+            main.Close();
+        }
+    }
+}
