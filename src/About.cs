@@ -24,7 +24,8 @@ namespace FinTest
             ShowInTaskbar = false;
 
             lbName.Name = "lbName";
-            lbName.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion;
+            // The build may append "+commit" to the version; show the number only
+            lbName.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion.Split('+')[0];
             lbName.TextAlign = ContentAlignment.MiddleCenter;
             lbName.Location = new Point(8, 8);
             lbName.Size = new Size(304, 56);

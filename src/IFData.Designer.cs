@@ -2,18 +2,6 @@ namespace FinTest
 {
     partial class IFData
     {
-
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         void InitializeComponent()
@@ -21,50 +9,30 @@ namespace FinTest
             this.label1 = new System.Windows.Forms.Label();
             this.cbList = new System.Windows.Forms.ComboBox();
             this.lvGrid = new System.Windows.Forms.ListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.label2 = new System.Windows.Forms.Label();
             this.txName = new System.Windows.Forms.TextBox();
             this.btAdd = new System.Windows.Forms.Button();
             this.btEdit = new System.Windows.Forms.Button();
             this.btDelete = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
             // label1
-            // 
             this.label1.Location = new System.Drawing.Point(8, 16);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(96, 24);
-            this.label1.TabIndex = 0;
             this.label1.Text = "List";
-            // 
             // cbList
-            // 
             this.cbList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbList.FormattingEnabled = true;
             this.cbList.Items.AddRange(new object[] {
-            "Account Types",
-            "Finance Types",
-            "Equipment Types",
-            "Transport Types",
-            "Manufacturers",
-            "Currencies",
-            "Fund Categories",
-            "Investment Types",
-            "Income Accounts",
-            "Expense Accounts"});
+            "Account Types", "Finance Types", "Equipment Types", "Transport Types", "Manufacturers",
+            "Currencies", "Fund Categories", "Investment Types", "Income Accounts", "Expense Accounts"});
             this.cbList.Location = new System.Drawing.Point(104, 16);
             this.cbList.Name = "cbList";
             this.cbList.Size = new System.Drawing.Size(216, 24);
-            this.cbList.TabIndex = 1;
             this.cbList.SelectedIndexChanged += new System.EventHandler(this.CbListSelectedIndexChanged);
-            // 
             // lvGrid
-            // 
             this.lvGrid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.lvGrid.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1,
-            this.columnHeader2});
+            this.lvGrid.Columns.Add("ID", 64);
+            this.lvGrid.Columns.Add("Name", 400);
             this.lvGrid.FullRowSelect = true;
             this.lvGrid.GridLines = true;
             this.lvGrid.HideSelection = false;
@@ -72,87 +40,55 @@ namespace FinTest
             this.lvGrid.MultiSelect = false;
             this.lvGrid.Name = "lvGrid";
             this.lvGrid.Size = new System.Drawing.Size(952, 440);
-            this.lvGrid.TabIndex = 2;
             this.lvGrid.UseCompatibleStateImageBehavior = false;
             this.lvGrid.View = System.Windows.Forms.View.Details;
             this.lvGrid.SelectedIndexChanged += new System.EventHandler(this.LvGridSelectedIndexChanged);
-            // 
-            // columnHeader1
-            // 
-            this.columnHeader1.Text = "ID";
-            this.columnHeader1.Width = 64;
-            // 
-            // columnHeader2
-            // 
-            this.columnHeader2.Text = "Name";
-            this.columnHeader2.Width = 400;
-            // 
             // label2
-            // 
             this.label2.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.label2.Location = new System.Drawing.Point(8, 512);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(96, 24);
-            this.label2.TabIndex = 3;
             this.label2.Text = "Name";
-            // 
             // txName
-            // 
             this.txName.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.txName.Location = new System.Drawing.Point(104, 512);
             this.txName.MaxLength = 50;
             this.txName.Name = "txName";
             this.txName.Size = new System.Drawing.Size(320, 23);
-            this.txName.TabIndex = 4;
-            // 
             // btAdd
-            // 
             this.btAdd.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btAdd.Location = new System.Drawing.Point(664, 508);
             this.btAdd.Name = "btAdd";
             this.btAdd.Size = new System.Drawing.Size(96, 32);
-            this.btAdd.TabIndex = 5;
             this.btAdd.Text = "Add";
-            this.btAdd.UseVisualStyleBackColor = true;
             this.btAdd.Click += new System.EventHandler(this.BtAddClick);
-            // 
             // btEdit
-            // 
             this.btEdit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btEdit.Location = new System.Drawing.Point(764, 508);
             this.btEdit.Name = "btEdit";
             this.btEdit.Size = new System.Drawing.Size(96, 32);
-            this.btEdit.TabIndex = 6;
             this.btEdit.Text = "Edit";
-            this.btEdit.UseVisualStyleBackColor = true;
             this.btEdit.Click += new System.EventHandler(this.BtEditClick);
-            // 
             // btDelete
-            // 
             this.btDelete.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btDelete.Location = new System.Drawing.Point(864, 508);
             this.btDelete.Name = "btDelete";
             this.btDelete.Size = new System.Drawing.Size(96, 32);
-            this.btDelete.TabIndex = 7;
             this.btDelete.Text = "Delete";
-            this.btDelete.UseVisualStyleBackColor = true;
             this.btDelete.Click += new System.EventHandler(this.BtDeleteClick);
-            // 
             // IFData
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(968, 552);
-            this.Controls.Add(this.btDelete);
-            this.Controls.Add(this.btEdit);
-            this.Controls.Add(this.btAdd);
-            this.Controls.Add(this.txName);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.lvGrid);
-            this.Controls.Add(this.cbList);
             this.Controls.Add(this.label1);
+            this.Controls.Add(this.cbList);
+            this.Controls.Add(this.lvGrid);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txName);
+            this.Controls.Add(this.btAdd);
+            this.Controls.Add(this.btEdit);
+            this.Controls.Add(this.btDelete);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "IFData";
             this.TabText = "Data Admin";
             this.Text = "Data Admin";
@@ -167,8 +103,6 @@ namespace FinTest
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cbList;
         private System.Windows.Forms.ListView lvGrid;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
-        private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txName;
         private System.Windows.Forms.Button btAdd;

@@ -2,18 +2,6 @@ namespace FinTest
 {
     partial class IFGraphAssets
     {
-
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         void InitializeComponent()
@@ -28,32 +16,20 @@ namespace FinTest
             this.txAmount = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.gfx)).BeginInit();
             this.SuspendLayout();
-            // 
             // label1
-            // 
             this.label1.Location = new System.Drawing.Point(48, 16);
-            this.label1.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(176, 24);
-            this.label1.TabIndex = 0;
             this.label1.Text = "Show Graph";
-            // 
             // cbShowGraph
-            // 
             this.cbShowGraph.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbShowGraph.FormattingEnabled = true;
             this.cbShowGraph.Items.AddRange(new object[] {
-            "Assets",
-            "Liabilities",
-            "Assets and Liabilities"});
+            "Assets", "Liabilities", "Assets and Liabilities"});
             this.cbShowGraph.Location = new System.Drawing.Point(224, 16);
             this.cbShowGraph.Name = "cbShowGraph";
             this.cbShowGraph.Size = new System.Drawing.Size(216, 24);
-            this.cbShowGraph.TabIndex = 1;
             this.cbShowGraph.SelectedIndexChanged += new System.EventHandler(this.CbShowGraphSelectedIndexChanged);
-            // 
             // gfx
-            // 
             this.gfx.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.gfx.BorderlineColor = System.Drawing.Color.Black;
             this.gfx.BorderlineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Solid;
@@ -74,33 +50,24 @@ namespace FinTest
             series1.Name = "Series1";
             this.gfx.Series.Add(series1);
             this.gfx.Size = new System.Drawing.Size(952, 488);
-            this.gfx.TabIndex = 2;
             this.gfx.Text = "Assets and Liabilities";
             this.gfx.GetToolTipText += new System.EventHandler<System.Windows.Forms.DataVisualization.Charting.ToolTipEventArgs>(this.GfxGetToolTipText);
-            // 
             // txLabels
-            // 
             this.txLabels.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txLabels.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txLabels.Location = new System.Drawing.Point(696, 280);
             this.txLabels.Multiline = true;
             this.txLabels.Name = "txLabels";
             this.txLabels.Size = new System.Drawing.Size(160, 248);
-            this.txLabels.TabIndex = 3;
-            // 
             // txAmount
-            // 
             this.txAmount.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.txAmount.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txAmount.Location = new System.Drawing.Point(856, 280);
             this.txAmount.Multiline = true;
             this.txAmount.Name = "txAmount";
             this.txAmount.Size = new System.Drawing.Size(80, 248);
-            this.txAmount.TabIndex = 4;
             this.txAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // 
             // IFGraphAssets
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(968, 552);
@@ -110,7 +77,6 @@ namespace FinTest
             this.Controls.Add(this.cbShowGraph);
             this.Controls.Add(this.label1);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "IFGraphAssets";
             this.TabText = "Assets and Liabilities - Graph";
             this.Text = "Assets and Liabilities - Graph";

@@ -93,62 +93,44 @@ namespace FinTest
             }
         }
 
-        /// <summary>
-        /// Draws the set in cbShowGraph, a pie when the GraphType option is 0, else columns.
-        /// </summary>
+        // Draws the set in cbShowGraph, a pie when the GraphType option is 0, else columns
         public void RefreshGraph()
         {
             int style = universe.getOption("GraphType");
             int show = cbShowGraph.SelectedIndex + 1;
-            Font fnt = new System.Drawing.Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Font fnt = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, 0);
 
             ObtainAmounts(show);
-
             gfx.Series.Clear();
-
             txLabels.Visible = false;
             txAmount.Visible = false;
-
             if (num_items == 0) return;
 
             gfx.Legends["Legend1"].Font = fnt;
             gfx.Legends["Legend1"].BorderColor = Color.Black;
             gfx.Legends["Legend1"].Title = cbShowGraph.Text;
 
+            // A pie is one series; columns are one series too, the others only name them in the legend
+            Series series = gfx.Series.Add(style == 0 ? "Series1" : my_labels[0]);
+            series.ChartType = (style == 0) ? SeriesChartType.Pie : SeriesChartType.Column;
+            if (style != 0)
+            {
+                series.IsValueShownAsLabel = true;
+                series.Palette = ChartColorPalette.BrightPastel;
+            }
+            for (int i = 0; i < num_items; i++)
+            {
+                if (style != 0 && i > 0) gfx.Series.Add(my_labels[i]);
+                if (style == 0) series.Points.AddXY(i, dat[i]); else series.Points.AddY(dat[i]);
+                series.Points[i].Font = fnt;
+                series.Points[i].Label = my_labels[i];
+            }
+
             if (style == 0)
             {
-                // a pie chart
-                gfx.Series.Add("Series1");
-                gfx.Series["Series1"].ChartType = SeriesChartType.Pie;
-
-                for (int i = 0; i < num_items; i++)
-                {
-                    gfx.Series["Series1"].Points.AddXY(i, dat[i]);
-                    gfx.Series["Series1"].Points[i].Font = fnt;
-                    gfx.Series["Series1"].Points[i].Label = my_labels[i];
-                }
-
                 // As in IFGraphIncome, the side lists show for a single set only
-                txLabels.Visible = (show != 3);
-                txAmount.Visible = (show != 3);
-                txLabels.Height = (num_items * 16) + 24;
-                txAmount.Height = (num_items * 16) + 24;
-            }
-            else
-            {
-                // a column chart: one series holds the columns, the others name them in the legend
-                gfx.Series.Add(my_labels[0]);
-                gfx.Series[my_labels[0]].ChartType = SeriesChartType.Column;
-                gfx.Series[my_labels[0]].IsValueShownAsLabel = true;
-                gfx.Series[my_labels[0]].Palette = ChartColorPalette.BrightPastel;
-
-                for (int i = 0; i < num_items; i++)
-                {
-                    if (i > 0) gfx.Series.Add(my_labels[i]);
-                    gfx.Series[my_labels[0]].Points.AddY(dat[i]);
-                    gfx.Series[my_labels[0]].Points[i].Font = fnt;
-                    gfx.Series[my_labels[0]].Points[i].Label = my_labels[i];
-                }
+                txLabels.Visible = txAmount.Visible = (show != 3);
+                txLabels.Height = txAmount.Height = (num_items * 16) + 24;
             }
         }
 

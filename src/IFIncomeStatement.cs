@@ -14,9 +14,7 @@ namespace FinTest
     {
         Universe universe;
 
-        /// <summary>
-        /// Exclusive bounds of the period, set from cbMonth and cbYear by RefreshStatement.
-        /// </summary>
+        // Exclusive bounds of the period, set from cbMonth and cbYear by RefreshStatement
         public DateTime FromDate { get; private set; }
         public DateTime ToDate { get; private set; }
 
@@ -67,9 +65,7 @@ namespace FinTest
             }
         }
 
-        /// <summary>
-        /// Rebuilds the statement for the period in cbMonth and cbYear.
-        /// </summary>
+        // Rebuilds the statement for the period in cbMonth and cbYear
         public void RefreshStatement()
         {
             SetPeriod();

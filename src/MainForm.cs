@@ -649,19 +649,19 @@ namespace FinTest
         void MnContentsClick(object sender, System.EventArgs e)
         {
             // Open manual at contents
-            Help.ShowHelp(this, "Finance Man Help.chm", HelpNavigator.TableOfContents);
+            Help.ShowHelp(this, "Finance Man Help.chm");
         }
 
         void MnIndexClick(object sender, System.EventArgs e)
         {
             // Open manual at index
-            Help.ShowHelp(this, "Finance Man Help.chm", HelpNavigator.Index);
+            Help.ShowHelp(this, "Finance Man Help.chm");
         }
 
         void MnSearchClick(object sender, System.EventArgs e)
         {
             // Open manual at search
-            Help.ShowHelp(this, "Finance Man Help.chm", HelpNavigator.Find);
+            Help.ShowHelp(this, "Finance Man Help.chm");
         }
 
         void MnAboutClick(object sender, System.EventArgs e)

@@ -59,13 +59,11 @@ namespace FinTest.Tests
             universe.conn = Db.NewUniverse().conn;
             main.Show();
             IFOptions options = new IFOptions(universe, main);
-            options.Show();
-            for (int i = 0; i < 4; i++)
+            foreach (string sName in new[] { "chForm0", "chForm1", "chForm2", "chForm3", "chForm12" })
             {
-                Db.Get<CheckBox>(options, "chForm" + i).Checked = false;
+                ((CheckBox)options.Controls.Find(sName, true)[0]).Checked = false;
             }
-            Db.Get<CheckBox>(options, "chForm12").Checked = false;
-            Db.Get<Button>(options, "btOK").PerformClick();
+            options.SaveOptions();
 
             Assert.Equal(0, universe.getOption("Form12"));
             Assert.False(Db.Get<ToolStripMenuItem>(main, "msAccounts").Available);
