@@ -110,6 +110,7 @@ namespace FinTest
             this.cbYear.Name = "cbYear";
             this.cbYear.Size = new System.Drawing.Size(80, 24);
             this.cbYear.TabIndex = 51;
+            this.cbYear.SelectedIndexChanged += new System.EventHandler(this.CbGraphStyleSelectedIndexChanged);
             // 
             // cbMonth
             // 
@@ -135,6 +136,7 @@ namespace FinTest
             this.cbMonth.Name = "cbMonth";
             this.cbMonth.Size = new System.Drawing.Size(128, 24);
             this.cbMonth.TabIndex = 50;
+            this.cbMonth.SelectedIndexChanged += new System.EventHandler(this.CbGraphStyleSelectedIndexChanged);
             // 
             // label3
             // 

@@ -46,16 +46,15 @@ namespace FinTest
 
             control = false;
             cbShowGraph.SelectedIndex = 0;
-            control = true;
             // Index = month + 2 because the first three entries are whole year, Jan-Jun and
             // Jul-Dec; March gives index 5, which is "March".
             cbMonth.SelectedIndex = DateTime.Now.Month + 2;
             // Clamped to the last listed year, because a year past the list would give an index
             // out of range; 2010 maps to index 0.
             cbYear.SelectedIndex = Math.Min(DateTime.Now.Year - 2010, cbYear.Items.Count - 1);
+            control = true;
 
-            // Drawn once here, since only cbShowGraph's change is guarded and cbMonth and cbYear
-            // have no handler of their own.
+            // Drawn once here; after this, changing the graph, month or year redraws it.
             RefreshGraph();
 
         }

@@ -76,6 +76,34 @@ namespace FinTest.Tests
             form.Close();
         }
 
+        [Fact]
+        public void DataListsAddRenameAndDeleteNames()
+        {
+            Universe u = Db.NewUniverse();
+            IFData form = new IFData(u);
+            form.Show();
+            Db.Get<ComboBox>(form, "cbList").SelectedIndex = 8;
+            TextBox txName = Db.Get<TextBox>(form, "txName");
+            ListView lvGrid = Db.Get<ListView>(form, "lvGrid");
+            Assert.NotNull(Db.Answer(DialogResult.OK, () => Db.Get<Button>(form, "btAdd").PerformClick()));
+            Assert.Empty(lvGrid.Items);
+
+            txName.Text = "Salry";
+            Db.Get<Button>(form, "btAdd").PerformClick();
+            lvGrid.Items[0].Selected = true;
+            txName.Text = "Salary";
+            Db.Get<Button>(form, "btEdit").PerformClick();
+            IFIncome income = new IFIncome(u);
+            income.Show();
+            Assert.Equal("Salary", ((ComboBox)Field(income, "cbAccount")).Items[0].ToString());
+            income.Close();
+
+            lvGrid.Items[0].Selected = true;
+            Db.Answer(DialogResult.Yes, () => Db.Get<Button>(form, "btDelete").PerformClick());
+            Assert.Empty(lvGrid.Items);
+            form.Close();
+        }
+
         static T Find<T>() where T : Form
         {
             foreach (Form form in Application.OpenForms)
