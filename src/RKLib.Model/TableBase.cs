@@ -108,8 +108,6 @@ namespace RKLib.Model
 
         private void AddValues(FbCommand cmd, object[] aValues)
         {
-            if (aValues.Length != aColumns.Length)
-                throw new ArgumentException("Expected " + aColumns.Length + " values for " + sTable);
             for (int i = 0; i < aColumns.Length; i++)
                 cmd.Parameters.AddWithValue("@" + aColumns[i], aValues[i] ?? DBNull.Value);
         }
