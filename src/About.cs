@@ -24,8 +24,7 @@ namespace FinTest
             ShowInTaskbar = false;
 
             lbName.Name = "lbName";
-            // The build may append "+commit" to the version; show the number only
-            lbName.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion.Split('+')[0];
+            lbName.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion;
             lbName.TextAlign = ContentAlignment.MiddleCenter;
             lbName.Location = new Point(8, 8);
             lbName.Size = new Size(304, 56);

@@ -2,9 +2,6 @@ namespace FinTest
 {
     partial class IFRecords
     {
-
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         void InitializeComponent()
