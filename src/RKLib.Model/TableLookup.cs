@@ -6,18 +6,13 @@ using FirebirdSql.Data.FirebirdClient;
 namespace RKLib.Model
 {
     /// <summary>
-    /// One of the lookup lists (ID, Name); only the table names in Tables are accepted, so no outside
-    /// text reaches the SQL.
+    /// One of the lookup lists (ID, Name), named by its table.
     /// </summary>
     public class TableLookup : TableBase
     {
-        //--------------FIELDS----------------
-        public static readonly string[] Tables = { "AccountType", "FinanceType", "EquipmentType", "TransportType", "Manufacturer",
-                                                   "Currency", "FundCategory", "InvestmentType", "IncomeAccount", "ExpenseAccount" };
-
         //--------------CONSTRUCTOR-------------
         public TableLookup(Universe uni, string sTable)
-            : base(uni, Check(sTable), "Name")
+            : base(uni, sTable, "Name")
         {
         }
 
@@ -38,14 +33,5 @@ namespace RKLib.Model
             Update(ID, sName);
         }
         #endregion GENERIC FUNCTIONS
-
-        // Returns the name from the fixed list, or throws
-        private static string Check(string sTable)
-        {
-            int i = Array.IndexOf(Tables, sTable);
-            if (i < 0)
-                throw new ArgumentException("Unknown lookup list: " + sTable, nameof(sTable));
-            return Tables[i];
-        }
     }
 }
