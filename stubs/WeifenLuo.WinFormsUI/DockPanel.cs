@@ -77,6 +77,8 @@ namespace WeifenLuo.WinFormsUI
             content.Page = null;
             if (page != null)
             {
+                // Focus off the page first: Mono's TabControl throws when the focused last tab goes
+                tabs.Focus();
                 tabs.TabPages.Remove(page);
                 page.Controls.Remove(content);
                 page.Dispose();

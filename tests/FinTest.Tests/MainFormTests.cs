@@ -48,6 +48,14 @@ namespace FinTest.Tests
 
             Db.Call(main, "MnCloseAllClick");
             Assert.Empty(dpMain.Documents);
+
+            // Closing the last window with the focus on one of its inputs leaves MainForm running
+            Db.Call(main, "BtCurrentClick");
+            dpMain.Documents[0].Controls.Find("txAccountName", true)[0].Focus();
+            Db.Call(main, "MnCloseAllClick");
+            Assert.Empty(dpMain.Documents);
+            Db.Call(main, "BtPropertyClick");
+            Assert.True(dpMain.Documents[0].Visible);
             main.Close();
         }
 
