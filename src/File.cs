@@ -75,7 +75,8 @@ namespace FinTest
         }
 
         /// <summary>
-        /// Embedded server: the client library named in App.config opens the file itself.
+        /// Embedded server: the client library named in App.config opens the file itself. No
+        /// pooling, so closing a connection lets go of its file.
         /// </summary>
         private static string ConnectionString(string sPath)
         {
@@ -84,6 +85,7 @@ namespace FinTest
             builder.UserID = "SYSDBA";
             builder.Database = sPath;
             builder.Charset = "UTF8";
+            builder.Pooling = false;
             builder.ClientLibrary = ConfigurationManager.AppSettings["ClientLibrary"];
             return builder.ToString();
         }

@@ -19,7 +19,7 @@ namespace FinTest
         DateTime ToDate;
         string[] my_labels;
         /// <summary>
-        /// Holds at most 17 entries, rebuilt by ObtainAmounts; the tooltip handler indexes it by
+        /// Rebuilt and sized to the accounts by ObtainAmounts; the tooltip handler indexes it by
         /// chart point index, so point i must always match dat[i].
         /// </summary>
         Decimal?[] dat;
@@ -100,6 +100,9 @@ namespace FinTest
 
             }
 
+            // Each draw adds the tooltip handler again, so the one from the last draw comes off
+            gfx.GetToolTipText -= new EventHandler<ToolTipEventArgs>(this.gfx_GetToolTipText);
+
             switch(cbShowGraph.SelectedIndex) {
         
                 case 0: // income
@@ -143,8 +146,6 @@ namespace FinTest
                         gfx.Series["Series1"].Points[i].Label = my_labels[i];
                     }
 
-                    // This adds one more handler every time a chart is drawn, so the same handler
-                    // runs several times per tooltip after repeated refreshes.
                     gfx.GetToolTipText += new EventHandler<ToolTipEventArgs>(this.gfx_GetToolTipText);
 
                     gfx.Legends["Legend1"].Font = fnt;
@@ -330,8 +331,7 @@ namespace FinTest
 
             num_items = 0;
 
-            // Fixed room for 17 entries; more positive accounts than that would overrun the
-            // arrays.
+            // Room for 17 entries; each account list below resizes the arrays to fit its accounts.
             my_labels = new String[17];
             dat = new Decimal?[17];
 
@@ -344,6 +344,8 @@ namespace FinTest
                 income = new TableIncome(universe);
                 income.RetrieveAccounts();
                 if (income.acc_list != null) {
+                    Array.Resize(ref my_labels, num_items + income.acc_list.Length);
+                    Array.Resize(ref dat, num_items + income.acc_list.Length);
                     for (int i = 0; i < income.acc_list.Length; i++) {
                         amount = income.getTotal(income.acc_list[i],FromDate,ToDate);
                         // Null, zero and negative totals are skipped, so num_items counts only the
@@ -363,6 +365,8 @@ namespace FinTest
                 expenses = new TableExpenses(universe);
                 expenses.RetrieveAccounts();
                 if (expenses.acc_list != null) {
+                    Array.Resize(ref my_labels, num_items + expenses.acc_list.Length);
+                    Array.Resize(ref dat, num_items + expenses.acc_list.Length);
                     for (int i = 0; i < expenses.acc_list.Length; i++) {
                         amount = expenses.getTotal(expenses.acc_list[i],FromDate,ToDate);
                         if ((amount != null) && (amount > 0)) {

@@ -385,12 +385,17 @@ namespace FinTest
 			
 			// Give feedback
 			if (fileDialog.ShowDialog() == DialogResult.OK) {
+				// The open file is closed first, so the new one may take its name
+				universe.conn.Close();
+				this.Text = "Finance Man";
 				// Create file and store connection
 				File file = new File();
 				file.New(fileDialog.FileName.ToString());
 				// The connection has to be stored before BuildMenus runs, because LoadValues
 				// queries through universe.conn.
 				universe.conn = file.fbConn;
+				// A file that could not be made leaves none open
+				if (universe.conn.State.ToString() != "Open") return;
 
                 // Display file name and load data
                 this.Text = "Finance Man (" + fileDialog.FileName.ToString() + ")";
@@ -413,6 +418,9 @@ namespace FinTest
 				// Create file and store connection
 				File file = new File();
 				file.Open(fileDialog.FileName.ToString());
+				// A file that could not be opened leaves the current one in use
+				if (file.fbConn.State.ToString() != "Open") return;
+				universe.conn.Close();
 				// The connection has to be stored before BuildMenus runs, because LoadValues reads
 				// the options through universe.conn.
 				universe.conn = file.fbConn;
@@ -816,7 +824,7 @@ namespace FinTest
 			// Current Accounts
 			FirebirdSql.Data.FirebirdClient.FbCommand myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form0'", universe.conn);
 			var returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[0] = 0;
 			} else {
                 // Any non-empty value other than "0" is converted as an integer, so the stored
@@ -827,7 +835,7 @@ namespace FinTest
 			// Personal Loans
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form1'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[1] = 0;
 			} else {
                 show_forms[1] = Convert.ToInt32(returnValue);
@@ -836,7 +844,7 @@ namespace FinTest
 			// Home Loans
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form2'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[2] = 0;
 			} else {
                 show_forms[2] = Convert.ToInt32(returnValue);
@@ -845,7 +853,7 @@ namespace FinTest
 			// Vehicle Finance
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form3'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[3] = 0;
 			} else {
                 show_forms[3] = Convert.ToInt32(returnValue);
@@ -854,7 +862,7 @@ namespace FinTest
 			// Property
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form4'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[4] = 0;
 			} else {
                 show_forms[4] = Convert.ToInt32(returnValue);
@@ -863,7 +871,7 @@ namespace FinTest
 			// Vehicles
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form5'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[5] = 0;
 			} else {
                 show_forms[5] = Convert.ToInt32(returnValue);
@@ -872,7 +880,7 @@ namespace FinTest
 			// Transport
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form6'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[6] = 0;
 			} else {
                 show_forms[6] = Convert.ToInt32(returnValue);
@@ -881,7 +889,7 @@ namespace FinTest
 			// Equipment
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form7'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[7] = 0;
 			} else {
                 show_forms[7] = Convert.ToInt32(returnValue);
@@ -890,7 +898,7 @@ namespace FinTest
 			// Debtors
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form8'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[8] = 0;
 			} else {
                 show_forms[8] = Convert.ToInt32(returnValue);
@@ -899,7 +907,7 @@ namespace FinTest
 			// Saving
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form9'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[9] = 0;
 			} else {
                 show_forms[9] = Convert.ToInt32(returnValue);
@@ -908,7 +916,7 @@ namespace FinTest
 			// Bonds
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form10'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[10] = 0;
 			} else {
                 show_forms[10] = Convert.ToInt32(returnValue);
@@ -917,7 +925,7 @@ namespace FinTest
 			// Term Deposits
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form11'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[11] = 0;
 			} else {
                 show_forms[11] = Convert.ToInt32(returnValue);
@@ -926,7 +934,7 @@ namespace FinTest
 			// Shares
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form12'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[12] = 0;
 			} else {
                 show_forms[12] = Convert.ToInt32(returnValue);
@@ -935,7 +943,7 @@ namespace FinTest
 			// Derivatives
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form13'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[13] = 0;
 			} else {
                 show_forms[13] = Convert.ToInt32(returnValue);
@@ -944,7 +952,7 @@ namespace FinTest
 			// Forex
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form14'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[14] = 0;
 			} else {
                 show_forms[14] = Convert.ToInt32(returnValue);
@@ -953,7 +961,7 @@ namespace FinTest
 			// Investment
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form15'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[15] = 0;
 			} else {
                 show_forms[15] = Convert.ToInt32(returnValue);
@@ -962,7 +970,7 @@ namespace FinTest
 			// Business
 			myCommand = new FirebirdSql.Data.FirebirdClient.FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Form16'", universe.conn);
 			returnValue = myCommand.ExecuteScalar();
-			if (returnValue.ToString() == "" || returnValue.ToString() == "0") {
+			if (returnValue == null || returnValue.ToString() == "" || returnValue.ToString() == "0") {
 			    show_forms[16] = 0;
 			} else {
                 show_forms[16] = Convert.ToInt32(returnValue);

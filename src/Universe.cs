@@ -21,8 +21,8 @@ namespace FinTest
             // Taken from the current Windows region, so the symbol shown follows the user's locale
             // settings.
             symbol = System.Globalization.RegionInfo.CurrentRegion.CurrencySymbol;
-            // Created without a connection string; queries only work after ConnectToDB replaces it
-            // with an opened one.
+            // Created without a connection string; MainForm stores the opened file's connection
+            // here before any query.
             conn = new FbConnection();
         }
 
@@ -52,6 +52,7 @@ namespace FinTest
             FbCommand cmd = new FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = @optionName", conn);
             cmd.Parameters.Add(new FbParameter("@optionName", optionName));
             object result = cmd.ExecuteScalar();
+            cmd.Dispose();
             // A missing row, an empty value and zero all give 0, so callers can't tell an unset
             // option from one set to 0.
             if (result == null || result.ToString() == "" || result.ToString() == "0")
@@ -74,6 +75,7 @@ namespace FinTest
 
             FbCommand cmd = new FbCommand("SELECT IntValue FROM FormOptions WHERE OptionName = 'Colour'", conn);
             object result = cmd.ExecuteScalar();
+            cmd.Dispose();
 
             // Same null, empty and zero handling as getOption, so an unset colour picks the first
             // theme.

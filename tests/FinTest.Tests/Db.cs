@@ -65,6 +65,32 @@ namespace FinTest.Tests
         }
 
         /// <summary>
+        /// Runs the action, types the path into the first file dialog it shows and confirms it.
+        /// </summary>
+        public static void Choose(string sPath, Action action)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Name == "DialogForm")
+                    {
+                        timer.Stop();
+                        FileDialog dialog = Get<FileDialog>(form, "owner");
+                        Get<ComboBox>(dialog, "fileNameComboBox").Text = sPath;
+                        Get<Button>(dialog, "openSaveButton").PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
+        /// <summary>
         /// Runs the action, answers the first message box it shows and returns that box's text
         /// (null when none was shown).
         /// </summary>

@@ -23,6 +23,16 @@ namespace FinTest.Tests
             reopened.Open(sPath);
             universe.conn = reopened.fbConn;
             Assert.Equal(150m, new RKLib.Model.TableProperty(universe).getTotal());
+
+            // File > Open on a file that is not a database keeps the open file in use
+            MainForm main = new MainForm();
+            main.Show();
+            Db.Choose(sPath, () => Db.Call(main, "MnOpenClick"));
+            string sNotes = Db.NewPath();
+            System.IO.File.WriteAllText(sNotes, "notes");
+            Assert.NotNull(Db.Answer(DialogResult.OK, () => Db.Choose(sNotes, () => Db.Call(main, "MnOpenClick"))));
+            Assert.Equal(150m, new RKLib.Model.TableProperty(Db.Get<Universe>(main, "universe")).getTotal());
+            main.Close();
         }
 
         [Fact]
@@ -79,6 +89,11 @@ namespace FinTest.Tests
             Assert.False(Db.Get<ToolStripButton>(main, "btShares").Visible);
             Assert.True(Db.Get<ToolStripButton>(main, "btDerivatives").Visible);
             Assert.True(Db.Get<ToolStripMenuItem>(main, "msInvestment").Available);
+
+            // A file without an option row hides that section
+            new FirebirdSql.Data.FirebirdClient.FbCommand("DELETE FROM FormOptions WHERE OptionName = 'Form5'", universe.conn).ExecuteNonQuery();
+            main.BuildMenus();
+            Assert.False(Db.Get<ToolStripMenuItem>(main, "mnVehicles").Available);
             main.Close();
         }
     }

@@ -82,6 +82,15 @@ namespace FinTest.Tests
             Assert.Equal(2, Db.Get<int>(form, "num_items"));
             Assert.Equal(new[] { "Salary", "Food" }, Db.Get<string[]>(form, "my_labels").Take(2));
             Assert.Equal(new decimal?[] { 110m, 40m }, Db.Get<decimal?[]>(form, "dat").Take(2));
+
+            // More accounts than the 17 first places
+            Universe u = Db.Get<Universe>(form, "universe");
+            for (int i = 0; i < 17; i++)
+            {
+                new ModelIncome(u).Add("f", day, Db.AddLookup(u, "IncomeAccount", "Other " + i), "", 5m, day);
+            }
+            Db.Get<ComboBox>(form, "cbShowGraph").SelectedIndex = 0;
+            Assert.Equal(18, Db.Get<int>(form, "num_items"));
             form.Close();
         }
 
