@@ -69,25 +69,12 @@ namespace FinTest.Tests
         /// </summary>
         public static void Choose(string sPath, Action action)
         {
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += (sender, e) =>
+            OnForm("DialogForm", form =>
             {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.GetType().Name == "DialogForm")
-                    {
-                        timer.Stop();
-                        FileDialog dialog = Get<FileDialog>(form, "owner");
-                        Get<ComboBox>(dialog, "fileNameComboBox").Text = sPath;
-                        Get<Button>(dialog, "openSaveButton").PerformClick();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
+                FileDialog dialog = Get<FileDialog>(form, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = sPath;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            }, action);
         }
 
         /// <summary>
@@ -97,17 +84,29 @@ namespace FinTest.Tests
         public static string Answer(DialogResult answer, Action action)
         {
             string sText = null;
+            OnForm("MessageBoxForm", form =>
+            {
+                sText = Get<string>(form, "msgbox_text");
+                form.DialogResult = answer;
+            }, action);
+            return sText;
+        }
+
+        /// <summary>
+        /// Runs the action and hands the first form of that type that it shows to the handler.
+        /// </summary>
+        static void OnForm(string sTypeName, Action<Form> handle, Action action)
+        {
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form.GetType().Name == "MessageBoxForm")
+                    if (form.GetType().Name == sTypeName)
                     {
                         timer.Stop();
-                        sText = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                        form.DialogResult = answer;
+                        handle(form);
                         return;
                     }
                 }
@@ -115,7 +114,6 @@ namespace FinTest.Tests
             timer.Start();
             action();
             timer.Dispose();
-            return sText;
         }
     }
 }
